@@ -17,5 +17,6 @@ internal static class Module
     /// <summary>
     /// Runs the library's startup hook, which currently does nothing.
     /// </summary>
+    [System.Runtime.CompilerServices.ModuleInitializer]
     public static void RunInitProcs() => Classmate_Base.Functions.InitClassmate();
 }
